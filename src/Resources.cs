@@ -19,8 +19,7 @@ namespace DQKH.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    System.Resources.ResourceManager manager = new System.Resources.ResourceManager("DQKH.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new System.Resources.ResourceManager("DQKH.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
